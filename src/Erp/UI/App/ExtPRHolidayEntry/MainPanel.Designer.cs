@@ -31,10 +31,10 @@ namespace Erp.UI.App.ExtPRHolidayEntry
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            Infragistics.Win.UltraWinDock.DockAreaPane documentAreaHost1 = new Infragistics.Win.UltraWinDock.DockAreaPane(Infragistics.Win.UltraWinDock.DockedLocation.DockedLeft, new System.Guid("eceb4b81-c928-484d-b02c-ec4b4cbffb75"));
-            Infragistics.Win.UltraWinDock.DockableControlPane documentWindow1 = new Infragistics.Win.UltraWinDock.DockableControlPane(new System.Guid("47446385-455b-4f81-ad91-16d4d7e886d6"), new System.Guid("00000000-0000-0000-0000-000000000000"), -1, new System.Guid("eceb4b81-c928-484d-b02c-ec4b4cbffb75"), -1);
+            Infragistics.Win.UltraWinDock.DockAreaPane dockAreaPane1 = new Infragistics.Win.UltraWinDock.DockAreaPane(Infragistics.Win.UltraWinDock.DockedLocation.DockedLeft, new System.Guid("eceb4b81-c928-484d-b02c-ec4b4cbffb75"));
+            Infragistics.Win.UltraWinDock.DockableControlPane dockableControlPane1 = new Infragistics.Win.UltraWinDock.DockableControlPane(new System.Guid("47446385-455b-4f81-ad91-16d4d7e886d6"), new System.Guid("00000000-0000-0000-0000-000000000000"), -1, new System.Guid("eceb4b81-c928-484d-b02c-ec4b4cbffb75"), -1);
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainPanel));
-            Infragistics.Win.UltraWinDock.DockableControlPane documentWindow2 = new Infragistics.Win.UltraWinDock.DockableControlPane(new System.Guid("17991e93-6f22-4293-9c00-af276a9f67a5"), new System.Guid("00000000-0000-0000-0000-000000000000"), -1, new System.Guid("eceb4b81-c928-484d-b02c-ec4b4cbffb75"), -1);
+            Infragistics.Win.UltraWinDock.DockableControlPane dockableControlPane2 = new Infragistics.Win.UltraWinDock.DockableControlPane(new System.Guid("17991e93-6f22-4293-9c00-af276a9f67a5"), new System.Guid("00000000-0000-0000-0000-000000000000"), -1, new System.Guid("eceb4b81-c928-484d-b02c-ec4b4cbffb75"), -1);
             this.detailPanel1 = new Erp.UI.App.ExtPRHolidayEntry.DetailPanel();
             this.listPanel1 = new Erp.UI.App.ExtPRHolidayEntry.ListPanel();
             this.windowDockingArea1 = new Infragistics.Win.UltraWinDock.WindowDockingArea();
@@ -51,24 +51,24 @@ namespace Erp.UI.App.ExtPRHolidayEntry
             this.baseDockManager.DefaultGroupSettings.TabLocation = Infragistics.Win.UltraWinDock.Location.Bottom;
             this.baseDockManager.DefaultGroupSettings.TabStyle = Infragistics.Win.UltraWinTabs.TabStyle.Flat;
             this.baseDockManager.DefaultPaneSettings.ShowCaption = Infragistics.Win.DefaultableBoolean.False;
-            documentAreaHost1.ChildPaneStyle = Infragistics.Win.UltraWinDock.ChildPaneStyle.TabGroup;
-            documentWindow1.Control = this.detailPanel1;
-            documentWindow1.Key = "detailPanel1";
-            documentWindow1.OriginalControlBounds = new System.Drawing.Rectangle(488, 112, 488, 192);
-            documentWindow1.Size = new System.Drawing.Size(448, 314);
-            resources.ApplyResources(documentWindow1, "dockableControlPane1");
-            documentWindow2.Control = this.listPanel1;
-            documentWindow2.Key = "listPanel1";
-            documentWindow2.OriginalControlBounds = new System.Drawing.Rectangle(64, 232, 520, 352);
-            documentWindow2.Size = new System.Drawing.Size(448, 314);
-            resources.ApplyResources(documentWindow2, "dockableControlPane2");
-            documentAreaHost1.Panes.AddRange(new Infragistics.Win.UltraWinDock.DockablePaneBase[] {
-            documentWindow1,
-            documentWindow2});
-            documentAreaHost1.Size = new System.Drawing.Size(448, 338);
-            documentAreaHost1.UnfilledSize = new System.Drawing.Size(100, 100);
+            dockAreaPane1.ChildPaneStyle = Infragistics.Win.UltraWinDock.ChildPaneStyle.TabGroup;
+            dockableControlPane1.Control = this.detailPanel1;
+            dockableControlPane1.Key = "detailPanel1";
+            dockableControlPane1.OriginalControlBounds = new System.Drawing.Rectangle(488, 112, 488, 192);
+            dockableControlPane1.Size = new System.Drawing.Size(448, 314);
+            resources.ApplyResources(dockableControlPane1, "dockableControlPane1");
+            dockableControlPane2.Control = this.listPanel1;
+            dockableControlPane2.Key = "listPanel1";
+            dockableControlPane2.OriginalControlBounds = new System.Drawing.Rectangle(64, 232, 520, 352);
+            dockableControlPane2.Size = new System.Drawing.Size(448, 314);
+            resources.ApplyResources(dockableControlPane2, "dockableControlPane2");
+            dockAreaPane1.Panes.AddRange(new Infragistics.Win.UltraWinDock.DockablePaneBase[] {
+            dockableControlPane1,
+            dockableControlPane2});
+            dockAreaPane1.Size = new System.Drawing.Size(448, 338);
+            dockAreaPane1.UnfilledSize = new System.Drawing.Size(100, 100);
             this.baseDockManager.DockAreas.AddRange(new Infragistics.Win.UltraWinDock.DockAreaPane[] {
-            documentAreaHost1});
+            dockAreaPane1});
             // 
             // detailPanel1
             // 
